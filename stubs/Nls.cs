@@ -1,6 +1,9 @@
 // Stand-in for the larger program's Nls assembly (localized messages and the exceptions that carry
 // them): only what src/ uses, written from its callers.
 using System;
+using System.Globalization;
+using System.Reflection;
+using System.Resources;
 using System.Runtime.Serialization;
 
 namespace Agilent.B1500.Nls
@@ -72,6 +75,29 @@ namespace Agilent.B1500.Nls
             SerializationInfo info,
             StreamingContext context) : base(info, context)
         {
+        }
+
+        /// <summary>
+        /// Gets the message: the text under the key of this exception's type in the resources of
+        /// its assembly, filled with the arguments of CreateNlsMessage, or the key where no text is.
+        /// </summary>
+        public override string Message
+        {
+            get
+            {
+                NlsMessage message = this.CreateNlsMessage(this.GetType().Name);
+                Assembly assembly = this.GetType().Assembly;
+                foreach (string resource in assembly.GetManifestResourceNames())
+                {
+                    if (!resource.EndsWith(".resources", StringComparison.Ordinal))
+                        continue;
+                    string baseName = resource.Substring(0, resource.Length - ".resources".Length);
+                    string text = new ResourceManager(baseName, assembly).GetString(message.Key);
+                    if (text != null)
+                        return string.Format(CultureInfo.CurrentCulture, text, message.Arguments);
+                }
+                return message.Key;
+            }
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Agilent.B1500.Test.Methods.ApplicationTest.ServiceInterface.Tests
 {
     public class SerializationTests
     {
-        private static Exception[] Samples()
+        internal static Exception[] Samples()
         {
             INumericParameter numeric = Substitute.For<INumericParameter>();
             numeric.Name.Returns("Vd");
